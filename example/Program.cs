@@ -1,0 +1,11 @@
+// The start: plays dddkkk for a second with the given keys held.
+using UnityEngine;
+
+var script = new dddkkk();
+Input.held = string.Join("", args);
+script.SendMessage("Start");
+for (var frame = 0; frame < 50; frame++)
+{
+    script.SendMessage("Update");
+}
+System.Console.WriteLine(script.transform.eulerAngles.ToString("0.#"));
