@@ -1,7 +1,7 @@
-// The start: plays dddkkk for a second with the given keys held.
+// The start: plays KeyRotate for a second with the given keys held.
 using UnityEngine;
 
-var script = new dddkkk();
+var script = new KeyRotate();
 Input.held = string.Join("", args);
 script.SendMessage("Start");
 for (var frame = 0; frame < 50; frame++)

@@ -1,4 +1,4 @@
-// A stand-in for the Unity engine: what src/dddkkk.cs uses.
+// A stand-in for the Unity engine: what src/KeyRotate.cs uses.
 using System.Numerics;
 using System.Reflection;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class dddkkk : MonoBehaviour
+public class KeyRotate : MonoBehaviour
 {
     /// <summary>
     /// Degrees per second, scaled by Time.deltaTime, so 10 at a 0.02 s frame turns 0.2 degrees.
